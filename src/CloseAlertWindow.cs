@@ -1,0 +1,8 @@
+using GalaSoft.MvvmLight.Messaging;
+
+namespace Messaging.Messages
+{
+   public class CloseAlertWindow : MessageBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using GalaSoft.MvvmLight.Messaging;
+
+namespace Messaging.Messages
+{
+    public class ErrorMessage : MessageBase
+    {
+        public string Error { get; set; }
+
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace Messaging.Messages
+{
+    public class ShowMyQuestionQuickTransaction : ShowMyQuestion
+    {
+    }
+}

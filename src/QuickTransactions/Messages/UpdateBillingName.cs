@@ -1,0 +1,9 @@
+using GalaSoft.MvvmLight.Messaging;
+
+namespace Messaging.Messages
+{
+    public class UpdateBillingName : MessageBase
+    {
+        public string BillingName { get; set; }
+    }
+}

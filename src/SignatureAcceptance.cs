@@ -1,0 +1,9 @@
+using GalaSoft.MvvmLight.Messaging;
+
+namespace Messaging.Messages
+{
+    public class SignatureAcceptance : MessageBase
+    {
+        public bool Accepted { get; set; }
+    }
+}
