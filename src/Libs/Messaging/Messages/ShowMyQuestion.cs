@@ -1,5 +1,9 @@
 namespace Messaging.Messages
 {
+    public class ShowMyQuestion : ShowQuestionDialogMessage
+    {
+    }
+
     public class ShowMyQuestionQuickTransaction : ShowMyQuestion
     {
     }
