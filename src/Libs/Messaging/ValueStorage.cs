@@ -27,14 +27,14 @@ namespace Messaging
 
         public T WaitForValue()
         {
-            bool value;
+            bool valueSet;
             do
             {
                 lock (_valueLock)
-                    value = ValueSet;
-                if(!value)
+                    valueSet = ValueSet;
+                if(!valueSet)
                     Thread.Sleep(50);
-            } while (!value);
+            } while (!valueSet);
             return Value;
         }
     }
